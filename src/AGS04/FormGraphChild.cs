@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Threading;
 using AGS04.Class;
+using AGS04.Class.Data;
 
 
 
@@ -351,10 +352,10 @@ namespace AGS04
             // The time is read once, so the file name and the timestamp on the line always match,
             // even when a call falls on an hour or day boundary.
             DateTime dtimeNow = DateTime.Now;
-            // When SFOFlag is anything other than kOff, the file name includes the hour, so a new
-            // file starts each hour. Otherwise one file is kept per day, e.g.
+            // When SFOFlag is anything other than SINGLE, the file name includes the hour, so a new
+            // file starts each hour. With SINGLE one file is kept per day, e.g.
             // "GraphData_CH2_2024010513.txt" versus "GraphData_CH2_20240105.txt".
-            if (CDefine.ComVar.GraphOptData.SFOFlag != CDefine.EFlag.kOff)
+            if (CDefine.ComVar.GraphOptData.SFOFlag != CGraphOptData.SaveFileOptFlag.SINGLE)
             {
                 sTime = String.Format("_{0:D4}{1:D2}{2:D2}{3:D2}",
                                         dtimeNow.Year,

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using AGS04.Class.CDefine;
+using static AGS04.Class.CDefine;
 using AGS04.Class.Data;
 
 namespace AGS04

@@ -1,7 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
 
-using AGS04.Class.CDefine;
+using static AGS04.Class.CDefine;
 
 namespace AGS04_UI.Control
 {
