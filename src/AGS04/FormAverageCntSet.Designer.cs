@@ -41,7 +41,6 @@ namespace AGS04
             this.NUD_AverageCnt.Name = "NUD_AverageCnt";
             this.NUD_AverageCnt.Size = new System.Drawing.Size(60, 23);
             this.NUD_AverageCnt.TabIndex = 1;
-            this.NUD_AverageCnt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NUD_AverageCnt.Value = new decimal(new int[] { 1, 0, 0, 0 });
             // 
             // Btn_OK
@@ -80,7 +79,7 @@ namespace AGS04
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "FormAverageCntSet";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Average Count Set";
             ((System.ComponentModel.ISupportInitialize)(this.NUD_AverageCnt)).EndInit();
             this.ResumeLayout(false);

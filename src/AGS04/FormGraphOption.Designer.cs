@@ -44,7 +44,7 @@ namespace AGS04
             this.DGV_Option.Location = new System.Drawing.Point(12, 12);
             this.DGV_Option.Name = "DGV_Option";
             this.DGV_Option.RowHeadersVisible = false;
-            this.DGV_Option.Size = new System.Drawing.Size(345, 135);
+            this.DGV_Option.Size = new System.Drawing.Size(345, 152);
             this.DGV_Option.TabIndex = 0;
             // 
             // Col_Channel
@@ -81,7 +81,7 @@ namespace AGS04
             // ChkBox_Hourly
             // 
             this.ChkBox_Hourly.AutoSize = true;
-            this.ChkBox_Hourly.Location = new System.Drawing.Point(12, 157);
+            this.ChkBox_Hourly.Location = new System.Drawing.Point(12, 174);
             this.ChkBox_Hourly.Name = "ChkBox_Hourly";
             this.ChkBox_Hourly.Size = new System.Drawing.Size(140, 19);
             this.ChkBox_Hourly.TabIndex = 1;
@@ -90,7 +90,7 @@ namespace AGS04
             // 
             // Btn_OK
             // 
-            this.Btn_OK.Location = new System.Drawing.Point(201, 185);
+            this.Btn_OK.Location = new System.Drawing.Point(201, 202);
             this.Btn_OK.Name = "Btn_OK";
             this.Btn_OK.Size = new System.Drawing.Size(75, 25);
             this.Btn_OK.TabIndex = 2;
@@ -101,7 +101,7 @@ namespace AGS04
             // Btn_Cancel
             // 
             this.Btn_Cancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.Btn_Cancel.Location = new System.Drawing.Point(282, 185);
+            this.Btn_Cancel.Location = new System.Drawing.Point(282, 202);
             this.Btn_Cancel.Name = "Btn_Cancel";
             this.Btn_Cancel.Size = new System.Drawing.Size(75, 25);
             this.Btn_Cancel.TabIndex = 3;
@@ -113,7 +113,7 @@ namespace AGS04
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.Btn_Cancel;
-            this.ClientSize = new System.Drawing.Size(369, 222);
+            this.ClientSize = new System.Drawing.Size(369, 239);
             this.Controls.Add(this.DGV_Option);
             this.Controls.Add(this.ChkBox_Hourly);
             this.Controls.Add(this.Btn_OK);

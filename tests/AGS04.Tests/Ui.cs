@@ -48,7 +48,7 @@ namespace AGS04.Tests
                         fm.GetType().GetField("m_bLogoutFlag", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(fm, true);
                         fm.Close();
                     }
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { f.Close(); f.Dispose(); }
                     done.Set();
                 }
             });
