@@ -151,8 +151,10 @@ namespace AGS04
                 {
                     // Drops bytes and packets left from an earlier connection so they are not
                     // handled as replies to this one.
-                    CDefine.ComVar.RecvDataQue.Clear();
-                    CDefine.ComVar.RecvPKMainQue.Clear();
+                    lock (CDefine.ComVar.RecvDataQue)
+                        CDefine.ComVar.RecvDataQue.Clear();
+                    lock (CDefine.ComVar.RecvPKMainQue)
+                        CDefine.ComVar.RecvPKMainQue.Clear();
                     serialPort.PortName = CDefine.ComVar.ComPort;
                     serialPort.Open();
 
@@ -697,7 +699,8 @@ namespace AGS04
                 // Encoding.Default is the system ANSI code page.
                 string strReadData = Encoding.Default.GetString(byteBuf);
 
-                CDefine.ComVar.RecvDataQue.Enqueue(strReadData);
+                lock (CDefine.ComVar.RecvDataQue)
+                    CDefine.ComVar.RecvDataQue.Enqueue(strReadData);
             }
         }
 
@@ -900,7 +903,9 @@ namespace AGS04
 
             while (CDefine.ComVar.RecvPKMainQue.Count > 0)
             {
-                CPacketAGS04 PK = CDefine.ComVar.RecvPKMainQue.Dequeue();
+                CPacketAGS04 PK;
+                lock (CDefine.ComVar.RecvPKMainQue)
+                    PK = CDefine.ComVar.RecvPKMainQue.Dequeue();
 
                 switch (PK.PKKind)
                 {
@@ -954,13 +959,15 @@ namespace AGS04
                 m_bRelayOnFlag = true;
             }
             
-            // When no reply ends the operation within C_Progess_Delay_Cnt ticks, the connection is
-            // dropped.
+            // When no reply ends the operation within C_Progess_Delay_Cnt ticks, it ends as a
+            // failure and the connection is dropped, which leaves this timer off.
             if (m_ProgressMod != ProgressMod.None)
             {
                 if (++m_iProgessCnt > C_Progess_Delay_Cnt)
                 {
+                    EndProgress(Result.FAIL);
                     DisconnectProc();
+                    return;
                 }
             }
 
@@ -1091,7 +1098,7 @@ namespace AGS04
                 return;
             }
             
-            string chkStr = (string)DGV_Reg.Rows[ridx].Cells[cidx].Value;
+            string chkStr = DGV_Reg.Rows[ridx].Cells[cidx].Value as string;
 
             // A null cell counts as "00".
             if (chkStr == null)
@@ -1102,9 +1109,10 @@ namespace AGS04
 
             try
             {
-                Convert.ToInt16(chkStr, 16);
+                // The register holds one byte, stored as two hex digits.
+                chkStr = Convert.ToByte(chkStr, 16).ToString("X2");
             }
-            catch (FormatException ex)
+            catch (Exception ex)
             {
                 string exStr = ex.Message;
                 chkStr = "00";
@@ -1287,7 +1295,7 @@ namespace AGS04
             {
                 Convert.ToInt16(TBox_SetVal1.Text, 16);
             }
-            catch (FormatException ex)
+            catch (Exception ex)
             {
                 string exStr = ex.Message;
                 // Any non-hex digit becomes "0". The assignment raises TextChanged again, and that
@@ -1303,7 +1311,7 @@ namespace AGS04
             {
                 Convert.ToInt16(TBox_SetVal0.Text, 16);
             }
-            catch (FormatException ex)
+            catch (Exception ex)
             {
                 string exStr = ex.Message;
                 TBox_SetVal0.Text = "0"; 
@@ -1377,7 +1385,7 @@ namespace AGS04
 
             using (StreamReader sr = new StreamReader(openFileDialog.FileName))
             {
-                strRead = sr.ReadLine();
+                strRead = sr.ReadLine() ?? "";
             }
 
             // The saved line holds four characters per register, two of address and two of value,

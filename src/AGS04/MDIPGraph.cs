@@ -155,7 +155,7 @@ namespace AGS04
             }
             catch (Exception err)
             {
-                err.ToString();
+                PelneMex.CLog.ERROUT(err.ToString());
             }
 
             timer.Enabled = true;
@@ -175,6 +175,8 @@ namespace AGS04
                 for (int i = 0; i < 5; i++)
                     m_listChild[i].SetChart();
             }
+
+            dlg.Dispose();
         }
         #endregion
 

@@ -96,8 +96,8 @@ namespace PelneMex
         }
 
         /// <summary>
-        /// Needs at least four characters, or Substring throws. The catch then leaves the class
-        /// None but keeps the IsPacket flag from before.
+        /// Needs at least four characters, or Substring throws. The catch then leaves no packet:
+        /// class None, IsPacket false and an empty head and data.
         /// </summary>
         public virtual void Set(string recvdata)
         {
@@ -125,6 +125,9 @@ namespace PelneMex
             catch (Exception err)
             {
                 m_PKClass = PacketClass.None;
+                m_bIsPK = false;
+                m_sHead = "";
+                m_sData = "";
                 CLog.ERROUT("[CPacket ERROR][Set(string) Fail !!]");
                 CLog.ERROUT("[CPacket ERROR]" + err.ToString());
             }

@@ -108,6 +108,19 @@ namespace AGS04.Tests
                 SetRegisters(i => "11");
                 RunOperation(fm, "GM_RegRead", "I2C Read Success.");
                 AssertRegisters(fm, i => (255 - i).ToString("X2"));
+
+                // A jig that stops answering: the read times out as a failure and disconnects.
+                object port = Get<object>(fm, "serialPort");
+                port.GetType().GetMethod("Close").Invoke(port, null);
+                bool failShown = false;
+                WhenOpen(f => f is FormProgress && Get<Button>(f, "Btn_OK").Visible, f => { failShown = true; f.Close(); });
+                Click(fm, "GM_RegRead");
+                Assert.True(PumpUntil(() => failShown, 15000));
+                Pump(100);
+                Assert.Equal("I2C Read Fail !!", Status(fm));
+                Assert.Equal("None", Get<object>(fm, "m_ProgressMod").ToString());
+                Assert.False(Get<Timer>(fm, "timer_PKProc").Enabled);
+                Assert.True(Get<ToolStripMenuItem>(fm, "FM_Connect").Enabled);
             });
         }
 

@@ -52,7 +52,8 @@ namespace AGS04.Tests
                 FormMain fm = Login(CDefine.LOGIN_ID.Admin);
                 DataGridView dgv = Grid(fm);
 
-                foreach (var edit in new[] { Tuple.Create(1, "a5", "A5"), Tuple.Create(2, "zz", "00") })
+                foreach (var edit in new[] { Tuple.Create(1, "a5", "A5"), Tuple.Create(2, "zz", "00"),
+                                          Tuple.Create(3, "5", "05"), Tuple.Create(4, "", "00") })
                 {
                     dgv.CurrentCell = dgv.Rows[edit.Item1].Cells[1];
                     dgv.BeginEdit(true);
@@ -90,6 +91,10 @@ namespace AGS04.Tests
                 Assert.Equal("BIT5", Get<CheckBox>(fm, "ChkBox_Val5").Text);
                 Get<Button>(fm, "Btn_Setting").PerformClick();
                 Assert.Equal("3C", CDefine.ComVar.RegData.getData("03").Value);
+
+                Get<TextBox>(fm, "TBox_SetVal0").Text = "";
+                Assert.Equal("0", Get<TextBox>(fm, "TBox_SetVal0").Text);
+                Assert.False(Get<CheckBox>(fm, "ChkBox_Val2").Checked);
             });
         }
 
@@ -136,6 +141,13 @@ namespace AGS04.Tests
                 CLog.OutFlag = CLog.OUTFLAG.None;
                 CLog.DBGOUT("log-check");
                 Assert.Equal(before + 2, lines());
+
+                // A locked file fails the write, and the next write from another thread still goes through.
+                CLog.OutFlag = CLog.OUTFLAG.ALL;
+                using (new FileStream(dir + "Log_" + DateTime.Now.ToString("yyMMdd") + ".data", FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                    Assert.ThrowsAny<IOException>(() => CLog.LOGOUT("log-locked"));
+                Assert.True(System.Threading.Tasks.Task.Run(() => CLog.LOGOUT("log-check")).Wait(2000));
+                Assert.Equal(before + 3, lines());
             }
             finally
             {

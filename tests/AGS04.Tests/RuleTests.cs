@@ -35,6 +35,9 @@ namespace AGS04.Tests
             CPacketAGS04 cut = Receive("$HF12$HR04#");
             Assert.Equal(CPacketAGS04.PacketKind.HWRead, cut.PKKind);
             Assert.Equal("04", cut.PKData);
+
+            CPacketAGS04 noStart = Receive("x#", "$HR02#");
+            Assert.Equal("02", noStart.PKData);
         }
 
         [Fact]
@@ -81,6 +84,9 @@ namespace AGS04.Tests
             Assert.Equal("@HR#", pm.MakePacket(CPacketAGS04.PacketKind.HWRead));
             Assert.Equal("@HW06#", pm.MakePacket(CPacketAGS04.PacketKind.HWWrite, "06"));
             Assert.Equal("@HF#", pm.MakePacket(CPacketAGS04.PacketKind.HWFWInfo));
+
+            pm.MakePacket(CPacketAGS04.PacketKind.RegWrite, "0101A5");
+            Assert.Equal("@HC#", pm.MakePacket(CPacketAGS04.PacketKind.HWJigModeChk));
         }
     }
 }

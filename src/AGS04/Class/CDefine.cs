@@ -86,8 +86,8 @@ namespace AGS04.Class
         public CDataPrint()
         {   if (!Directory.Exists(m_sPath))
             {   m_PrtMutex.WaitOne();
-                Directory.CreateDirectory(m_sPath);
-                m_PrtMutex.ReleaseMutex();
+                try { Directory.CreateDirectory(m_sPath); }
+                finally { m_PrtMutex.ReleaseMutex(); }
             }
         }
         public CDataPrint(String path)
@@ -95,8 +95,8 @@ namespace AGS04.Class
 
             if (!Directory.Exists(m_sPath))
             { m_PrtMutex.WaitOne();
-              Directory.CreateDirectory(m_sPath);
-              m_PrtMutex.ReleaseMutex();
+              try { Directory.CreateDirectory(m_sPath); }
+              finally { m_PrtMutex.ReleaseMutex(); }
             }
         }
 
@@ -118,18 +118,20 @@ namespace AGS04.Class
                                                dt.Month, dt.Day) + ".data";
             outmsg = hdrmsg + msg;
             m_PrtMutex.WaitOne();
-            // The empty file is created first; the writer below then opens it in append mode.
-            if (!File.Exists(filename))
-            {   fs = new FileStream(filename, FileMode.CreateNew);
-                fs.Close();
-            }
+            try
+            {   // The empty file is created first; the writer below then opens it in append mode.
+                if (!File.Exists(filename))
+                {   fs = new FileStream(filename, FileMode.CreateNew);
+                    fs.Close();
+                }
 
-            StreamWriter oWriter = new StreamWriter(filename, true);
-            oWriter.WriteLine(outmsg);
-            oWriter.Close();
-            // Released only after the writer is closed; an exception before this line would leave
-            // the mutex held.
-            m_PrtMutex.ReleaseMutex();
+                using (StreamWriter oWriter = new StreamWriter(filename, true))
+                    oWriter.WriteLine(outmsg);
+            }
+            finally
+            {   // Released after the writer is closed, also when opening or writing throws.
+                m_PrtMutex.ReleaseMutex();
+            }
         }
     }
 

@@ -29,7 +29,10 @@ namespace AGS04.Class
                 return;
             }
 
-            String recvStr = CDefine.ComVar.RecvDataQue.Dequeue();
+            String recvStr;
+            // The serial handler enqueues on its own thread, so the queue is locked while it changes.
+            lock (CDefine.ComVar.RecvDataQue)
+                recvStr = CDefine.ComVar.RecvDataQue.Dequeue();
 
             // Leftover text from the previous chunk is kept, so a packet split across reads is
             // completed here.
@@ -63,7 +66,8 @@ namespace AGS04.Class
 
 
                     case CPacket.PacketClass.HW:
-                        CDefine.ComVar.RecvPKMainQue.Enqueue(PK);
+                        lock (CDefine.ComVar.RecvPKMainQue)
+                            CDefine.ComVar.RecvPKMainQue.Enqueue(PK);
                         break;
 
                     case CPacket.PacketClass.Debug:
@@ -80,6 +84,13 @@ namespace AGS04.Class
 
             //! 우선 "$" 문자이 인덱스
             Int32 iStart = m_sRData.IndexOf('$');
+
+            // With no '$' at all, nothing buffered can start a packet, so it is all discarded.
+            if (iStart == -1)
+            {
+                m_sRData = "";
+                return retstr;
+            }
 
             //! iStart 문자열 앞에 잘못 된 데이터가 존재
             if (iStart > 0)
@@ -122,13 +133,15 @@ namespace AGS04.Class
             {
                 case CPacketAGS04.PacketKind.RegRead:
                     CDefine.ComVar.RegData.setVals(PK.PKData);
-                    CDefine.ComVar.RecvPKMainQue.Enqueue(PK);
+                    lock (CDefine.ComVar.RecvPKMainQue)
+                        CDefine.ComVar.RecvPKMainQue.Enqueue(PK);
                     break;
 
                 case CPacketAGS04.PacketKind.RegWrite:
                 case CPacketAGS04.PacketKind.RegChEn:
                 case CPacketAGS04.PacketKind.RegICReset:
-                    CDefine.ComVar.RecvPKMainQue.Enqueue(PK);
+                    lock (CDefine.ComVar.RecvPKMainQue)
+                        CDefine.ComVar.RecvPKMainQue.Enqueue(PK);
                     break;
             }
         }

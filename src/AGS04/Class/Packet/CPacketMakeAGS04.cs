@@ -54,7 +54,7 @@ namespace AGS04.Class.Packet
 
         /// <summary>
         /// args[1] must be a String for register read/write and HW write, and a Boolean for the
-        /// monitor kinds; other kinds ignore it.
+        /// monitor kinds; other kinds ignore it and send no data.
         /// </summary>
         private void _make_datastr(params object[] args)
         {
@@ -77,6 +77,11 @@ namespace AGS04.Class.Packet
                 case CPacketAGS04.PacketKind.MonPercent:
                     // "E" enables and "D" disables the monitor stream on the jig.
                     m_sData = (Boolean)args[1] ? "E" : "D";
+                    break;
+
+                // Kinds without data must not keep the data of the previous packet.
+                default:
+                    m_sData = "";
                     break;
             }
 
