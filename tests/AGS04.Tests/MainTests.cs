@@ -146,7 +146,9 @@ namespace AGS04.Tests
                 CLog.OutFlag = CLog.OUTFLAG.ALL;
                 using (new FileStream(dir + "Log_" + DateTime.Now.ToString("yyMMdd") + ".data", FileMode.Open, FileAccess.ReadWrite, FileShare.None))
                     Assert.ThrowsAny<IOException>(() => CLog.LOGOUT("log-locked"));
-                Assert.True(System.Threading.Tasks.Task.Run(() => CLog.LOGOUT("log-check")).Wait(2000));
+                System.Threading.Thread other = new System.Threading.Thread(() => CLog.LOGOUT("log-check"));
+                other.Start();
+                Assert.True(other.Join(2000));
                 Assert.Equal(before + 3, lines());
             }
             finally
