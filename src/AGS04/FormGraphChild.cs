@@ -25,7 +25,7 @@ namespace AGS04
         /// <summary>
         /// D M 채널 Index
         /// </summary>
-        private const int C_DM_CHANNEL = 4;
+        private const int C_DM_CHANNEL = CDefine.C_DUMMY_CH_IDX;
 
         /// <summary>
         /// Key Note Mutex

@@ -1042,7 +1042,7 @@ namespace AGS04
             // Only Admin sees every register; other roles see those with IsComEN. Visible
             // registers fill a column pair 20 rows at a time, so the 21st goes to row 0 of columns
             // 2/3. Four pairs hold 80 cells, enough for all 57.
-            for (int ccnt = 57, aidx = 0; aidx < ccnt; aidx++) //57 : Total Register Count
+            for (int aidx = 0; aidx < CRegData.C_REG_ADDR.Length; aidx++)
             {
                 CRegister r = CDefine.ComVar.RegData.
                     getData(CRegData.C_REG_ADDR[aidx]);
@@ -1067,7 +1067,7 @@ namespace AGS04
 
             // Must apply the same filter and order as InitDGV, or values would land beside the
             // wrong addresses.
-            for (int ccnt = 57, aidx = 0; aidx < ccnt; aidx++) //57 : Total Register Count
+            for (int aidx = 0; aidx < CRegData.C_REG_ADDR.Length; aidx++)
             {
                 CRegister r = CDefine.ComVar.RegData.
                     getData(CRegData.C_REG_ADDR[aidx]);
@@ -1403,7 +1403,7 @@ namespace AGS04
             String data;
             // All 57 registers are written as one line of address and value pairs, in C_REG_ADDR
             // order, without the count prefix that loading adds.
-            for (int aidx = 0; aidx < 57; aidx++ )
+            for (int aidx = 0; aidx < CRegData.C_REG_ADDR.Length; aidx++ )
             {
                 CRegister r = CDefine.ComVar.RegData.getData(
                     CRegData.C_REG_ADDR[aidx]);
@@ -1513,7 +1513,7 @@ namespace AGS04
         #region Monitoring Monitoring
         private void CreateCtrl()
         {
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < CDefine.C_MAX_CH_CNT; i++)
             {
                 m_ListPerCtrl.Add(new CPercentCtrl(i));
                 // Five controls stacked with a 1-pixel gap. With height h, the tops are at 1, h+2
@@ -1526,7 +1526,7 @@ namespace AGS04
 
         private void InitTouch()
         {
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < CDefine.C_MAX_CH_CNT; i++)
             {
                 m_ListPerCtrl[i].InitTouch();
             }
@@ -1536,7 +1536,7 @@ namespace AGS04
 
         private void InitPercent()
         {
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < CDefine.C_MAX_CH_CNT; i++)
             {
                 m_ListPerCtrl[i].InitPercent();            
             }
@@ -1554,7 +1554,7 @@ namespace AGS04
                 return;
             }
 
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < CDefine.C_TOUCH_CH_CNT; i++)
             {
                 m_ListPerCtrl[i].DisplayTouch();
             }
@@ -1562,7 +1562,7 @@ namespace AGS04
 
         public void DisplayPercent()
         {
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < CDefine.C_MAX_CH_CNT; i++)
             {
                 m_ListPerCtrl[i].DisplayPercent();
             }

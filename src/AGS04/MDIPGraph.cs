@@ -39,7 +39,7 @@ namespace AGS04
             m_iVerDisFormCnt = (int)C_PERCTRL_VERTICAL_CNT;
             // Rounds 5 / 2 up, so five panes fit in 3 columns of 2 rows. The last column holds
             // only channel 4.
-            m_iHorDisFormCnt = (int)(5 / m_iVerDisFormCnt + (5 % m_iVerDisFormCnt > 0 ? 1 : 0));
+            m_iHorDisFormCnt = (int)(C_MAX_CH_CNT / m_iVerDisFormCnt + (C_MAX_CH_CNT % m_iVerDisFormCnt > 0 ? 1 : 0));
 
             // The refresh period grows with the averaging count. For example, AverageCnt 4 gives 4
             // × 50 = 200 ms.
@@ -58,7 +58,7 @@ namespace AGS04
 
         private void MDIPGraph_Shown(object sender, EventArgs e)
         {
-            for (int i = 0; i < 5; i++)
+            for (int i = 0; i < C_MAX_CH_CNT; i++)
                 m_listChild[i].Show();
         }
 
@@ -78,7 +78,7 @@ namespace AGS04
             height = (ClientSize.Height - menuStrip.Height - 4) / m_iVerDisFormCnt;
 
             sp = new Point(0, 0);
-            for (i = 0; i < 5; i++)
+            for (i = 0; i < C_MAX_CH_CNT; i++)
             {
                 // Panes fill column by column: index 3 goes to column 1, row 1.
                 sp.X = i / m_iVerDisFormCnt * width;
@@ -106,7 +106,7 @@ namespace AGS04
                 height = (ClientSize.Height - menuStrip.Height - 4) / m_iVerDisFormCnt;
 
                 sp = new Point(0, 0);
-                for (i = 0; i < 5; i++)
+                for (i = 0; i < C_MAX_CH_CNT; i++)
                 {
                     sp.X = i / m_iVerDisFormCnt * width;
                     sp.Y = (i % m_iVerDisFormCnt) * height;
@@ -146,7 +146,7 @@ namespace AGS04
 
             try
             {
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < C_MAX_CH_CNT; i++)
                     m_listChild[i].DataProc();
 
                 if (m_bZoomFlag == true)
@@ -172,7 +172,7 @@ namespace AGS04
 
             if (dlg.DialogResult == DialogResult.OK)
             {
-                for (int i = 0; i < 5; i++)
+                for (int i = 0; i < C_MAX_CH_CNT; i++)
                     m_listChild[i].SetChart();
             }
 
@@ -213,7 +213,7 @@ namespace AGS04
                 m_FGraphChildZoom.StartPosition = FormStartPosition.CenterParent;
                 m_FGraphChildZoom.Show();
 
-                for (i = 0; i < 5; i++) //차트 Mouse Event Disable
+                for (i = 0; i < C_MAX_CH_CNT; i++) //차트 Mouse Event Disable
                     m_listChild[i].Enabled = false;
             }
         }
@@ -231,7 +231,7 @@ namespace AGS04
                 m_FGraphChildZoom.Hide();
                 m_FGraphChildZoom = null;
 
-                for (int i = 0; i < 5; i++) //차트 Mouse Event Enable
+                for (int i = 0; i < C_MAX_CH_CNT; i++) //차트 Mouse Event Enable
                     m_listChild[i].Enabled = true;
             }
         }

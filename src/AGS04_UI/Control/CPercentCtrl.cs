@@ -20,7 +20,7 @@ namespace AGS04_UI.Control
             InitializeComponent();
             m_iChNo = ch;
 
-            if (m_iChNo == 4)
+            if (m_iChNo == C_DUMMY_CH_IDX)
                 m_bDMFlag = true;
             else
                 m_bDMFlag = false;

@@ -16,7 +16,7 @@ namespace AGS04.Class.Data
         /// </summary>
         private static Dictionary<String, Int32> C_DIC_CHANNEL_IDX
                    = new Dictionary<String, Int32>()
-                                              {  { "01", 4 },
+                                              {  { "01", CDefine.C_DUMMY_CH_IDX },
                                                  { "02", 0 },
                                                  { "04", 1 },
                                                  { "08", 2 },
@@ -25,7 +25,7 @@ namespace AGS04.Class.Data
 
           private Double m_dCurDummySenCnt = 0;
 
-          private Boolean[] m_baTouch = new Boolean[4];
+          private Boolean[] m_baTouch = new Boolean[CDefine.C_TOUCH_CH_CNT];
           private List<CChannel> m_ChList = new List<CChannel>();
 
 

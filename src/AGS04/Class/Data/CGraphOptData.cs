@@ -30,7 +30,7 @@ namespace AGS04.Class.Data
 
        public CGraphOptData()
        {
-           for (int i = 0; i < 5; i++)
+           for (int i = 0; i < CDefine.C_MAX_CH_CNT; i++)
                m_GODChList.Add(new CGraphOption());
        }
        /// <summary>
