@@ -319,7 +319,7 @@ namespace AGS04
             m_dPercent = 0;
             if (CDefine.ComVar.GraphOptData.GraphOptList[m_iChannel].GraphOn == true)
             {
-                m_dPercent = (double)CDefine.ComVar.CHData[m_iChannel].Percent;
+                m_dPercent = CDefine.ComVar.CHData[m_iChannel].Percent;
                 m_iSenseCnt = CDefine.ComVar.CHData[m_iChannel].SenseCnt;
                 // The touch state is read only for channels other than C_DM_CHANNEL; that channel
                 // always shows as untouched.

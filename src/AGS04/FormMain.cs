@@ -306,12 +306,10 @@ namespace AGS04
 
         private void GM_ChipReset_Click(object sender, EventArgs e)
         {
-            CPacketAGS04.PacketKind pk = CPacketAGS04.PacketKind.RegICReset;
-
             StartProgress(ProgressMod.ICReset);
                                        
             CPacketMakeAGS04 packet = new CPacketMakeAGS04();
-            String SendPKStr = packet.MakePacket(pk);
+            String SendPKStr = packet.MakePacket(CPacketAGS04.PacketKind.RegICReset);
 
             if (!SendData(SendPKStr))
             {
@@ -321,12 +319,10 @@ namespace AGS04
 
         private void GM_RegRead_Click(object sender, EventArgs e)
         {
-            CPacketAGS04.PacketKind pk = CPacketAGS04.PacketKind.RegRead;
-
             StartProgress(ProgressMod.I2CRead);
 
             CPacketMakeAGS04 packet = new CPacketMakeAGS04();
-            String SendPKStr = packet.MakePacket(pk, CDefine.ComVar.RegData.getReadStr());
+            String SendPKStr = packet.MakePacket(CPacketAGS04.PacketKind.RegRead, CDefine.ComVar.RegData.getReadStr());
 
             if (!SendData(SendPKStr))
             {
@@ -336,12 +332,10 @@ namespace AGS04
 
         private void GM_RegWrite_Click(object sender, EventArgs e)
         {
-            CPacketAGS04.PacketKind pk = CPacketAGS04.PacketKind.RegWrite;
-
             StartProgress(ProgressMod.I2CWrite);
 
             CPacketMakeAGS04 packet = new CPacketMakeAGS04();
-            String SendPKStr = packet.MakePacket(pk, CDefine.ComVar.RegData.getWriteStr());
+            String SendPKStr = packet.MakePacket(CPacketAGS04.PacketKind.RegWrite, CDefine.ComVar.RegData.getWriteStr());
 
             if (!SendData(SendPKStr))
             {
@@ -740,11 +734,8 @@ namespace AGS04
 
         private void Send_HWRead()
         {
-            CPacketAGS04.PacketKind kind;
-            kind = CPacketAGS04.PacketKind.HWRead;
-
             CPacketMakeAGS04 packet = new CPacketMakeAGS04();
-            String SendPKStr = packet.MakePacket(kind);
+            String SendPKStr = packet.MakePacket(CPacketAGS04.PacketKind.HWRead);
 
             if (!SendData(SendPKStr))
             {
@@ -754,11 +745,8 @@ namespace AGS04
 
         private void Send_ChEnable()
         {
-            CPacketAGS04.PacketKind kind;
-            kind = CPacketAGS04.PacketKind.RegChEn;
-
             CPacketMakeAGS04 packet = new CPacketMakeAGS04();
-            String sendPKStr = packet.MakePacket(kind);
+            String sendPKStr = packet.MakePacket(CPacketAGS04.PacketKind.RegChEn);
 
             if (!SendData(sendPKStr))
             {
@@ -793,11 +781,8 @@ namespace AGS04
             }
             iVal &= 0xFF;
 
-            CPacketAGS04.PacketKind kind;
-            kind = CPacketAGS04.PacketKind.HWWrite;
-
             CPacketMakeAGS04 packet = new CPacketMakeAGS04();
-            String SendPKStr = packet.MakePacket(kind, iVal.ToString("X2"));
+            String SendPKStr = packet.MakePacket(CPacketAGS04.PacketKind.HWWrite, iVal.ToString("X2"));
 
             if (!SendData(SendPKStr))
             {
@@ -813,11 +798,8 @@ namespace AGS04
 
         private void Send_FWInfo()
         {
-            CPacketAGS04.PacketKind kind;
-            kind = CPacketAGS04.PacketKind.HWFWInfo;
-
             CPacketMakeAGS04 packet = new CPacketMakeAGS04();
-            String SendPKStr = packet.MakePacket(kind);
+            String SendPKStr = packet.MakePacket(CPacketAGS04.PacketKind.HWFWInfo);
 
             if (!SendData(SendPKStr))
             {
@@ -830,11 +812,8 @@ namespace AGS04
             // Nothing is sent when the state does not change, so repeated calls are harmless.
             if (CDefine.ComVar.MonTouchOn != flag)
             {
-                CPacketAGS04.PacketKind kind;
-                kind = CPacketAGS04.PacketKind.MonTouch;
-
                 CPacketMakeAGS04 packet = new CPacketMakeAGS04();
-                String SendPKStr = packet.MakePacket(kind, flag);
+                String SendPKStr = packet.MakePacket(CPacketAGS04.PacketKind.MonTouch, flag);
 
                 // The flag is updated before sending, so it follows the request even when the send
                 // fails.
@@ -857,11 +836,8 @@ namespace AGS04
         {
             if (CDefine.ComVar.MonPercentOn != flag)
             {
-                CPacketAGS04.PacketKind kind;
-                kind = CPacketAGS04.PacketKind.MonPercent;
-
                 CPacketMakeAGS04 packet = new CPacketMakeAGS04();
-                String SendPKStr = packet.MakePacket(kind, flag);
+                String SendPKStr = packet.MakePacket(CPacketAGS04.PacketKind.MonPercent, flag);
 
                 CDefine.ComVar.MonPercentOn = flag;
 
@@ -977,14 +953,13 @@ namespace AGS04
         
         private void HWProc(CPacketAGS04 RPK)
         {
-            int _hex = 0;
-            _hex = Convert.ToInt16(RPK.PKData, 16);
+            int _hex = Convert.ToInt16(RPK.PKData, 16);
 
-            RM_5V.Checked = ((_hex & C_HW_5V) == C_HW_5V ? true : false);
-            TBar_5V.Checked = ((_hex & C_HW_5V) == C_HW_5V ? true : false);
+            RM_5V.Checked = ((_hex & C_HW_5V) == C_HW_5V);
+            TBar_5V.Checked = ((_hex & C_HW_5V) == C_HW_5V);
 
-            RM_I2C.Checked = ((_hex & C_HW_I2C) == C_HW_I2C ? true : false);
-            TBar_I2C.Checked = ((_hex & C_HW_I2C) == C_HW_I2C ? true : false);
+            RM_I2C.Checked = ((_hex & C_HW_I2C) == C_HW_I2C);
+            TBar_I2C.Checked = ((_hex & C_HW_I2C) == C_HW_I2C);
 
             // HWProc only clears the flag; setting it is left to timer_PKProc_Tick.
             if (!TBar_5V.Checked || !TBar_I2C.Checked)
@@ -1112,9 +1087,8 @@ namespace AGS04
                 // The register holds one byte, stored as two hex digits.
                 chkStr = Convert.ToByte(chkStr, 16).ToString("X2");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string exStr = ex.Message;
                 chkStr = "00";
             }
             
@@ -1295,9 +1269,8 @@ namespace AGS04
             {
                 Convert.ToInt16(TBox_SetVal1.Text, 16);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string exStr = ex.Message;
                 // Any non-hex digit becomes "0". The assignment raises TextChanged again, and that
                 // pass parses.
                 TBox_SetVal1.Text = "0";
@@ -1311,9 +1284,8 @@ namespace AGS04
             {
                 Convert.ToInt16(TBox_SetVal0.Text, 16);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string exStr = ex.Message;
                 TBox_SetVal0.Text = "0"; 
             }
             SetValToChkBox();

@@ -36,10 +36,10 @@ namespace AGS04
         {
             InitializeComponent();
 
-            m_iVerDisFormCnt = (int)C_PERCTRL_VERTICAL_CNT;
+            m_iVerDisFormCnt = C_PERCTRL_VERTICAL_CNT;
             // Rounds 5 / 2 up, so five panes fit in 3 columns of 2 rows. The last column holds
             // only channel 4.
-            m_iHorDisFormCnt = (int)(C_MAX_CH_CNT / m_iVerDisFormCnt + (C_MAX_CH_CNT % m_iVerDisFormCnt > 0 ? 1 : 0));
+            m_iHorDisFormCnt = C_MAX_CH_CNT / m_iVerDisFormCnt + (C_MAX_CH_CNT % m_iVerDisFormCnt > 0 ? 1 : 0);
 
             // The refresh period grows with the averaging count. For example, AverageCnt 4 gives 4
             // × 50 = 200 ms.
@@ -113,9 +113,8 @@ namespace AGS04
                     m_listChild[i].SetForm(sp, width, height);
                 }
             }
-            catch (Exception err)
+            catch (Exception)
             {
-                err.ToString();
             }
         }
         #endregion
@@ -197,10 +196,7 @@ namespace AGS04
 
                 int i;
 
-                Size size;
-                size = this.ClientSize;
-
-                width = (size.Width - 4) / 2;
+                width = (ClientSize.Width - 4) / 2;
                 height = (ClientSize.Height - menuStrip.Height - 4) / 2;
 
                 resX = width / 2;

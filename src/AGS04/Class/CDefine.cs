@@ -145,7 +145,7 @@ namespace AGS04.Class
         {
             for (int i = 0; i < 8; i++)
             {
-                BinArr[i] = ((value >> i) & 0x1) == 0x01 ? true : false;
+                BinArr[i] = ((value >> i) & 0x1) == 0x01;
             }
         }
 

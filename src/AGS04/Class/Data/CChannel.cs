@@ -138,8 +138,8 @@ namespace AGS04.Class.Data
 
         private void Average_GenCh()
         {
-            Double dAVRRefPercent = m_dRefPerSum / (Double)m_iDataCnt;
-            Double dAVRSenCnt = m_dSenCntSum / (Double)m_iDataCnt;
+            Double dAVRRefPercent = m_dRefPerSum / m_iDataCnt;
+            Double dAVRSenCnt = m_dSenCntSum / m_iDataCnt;
             
             Double dRefPercent = dAVRRefPercent * C_REF_PERCENT_UNIT;
             Double dSensPercent = 0f;
@@ -150,7 +150,7 @@ namespace AGS04.Class.Data
             m_iSenseCnt = (Convert.ToInt16(dAVRSenCnt) * 2) - iCurTouchThreshold;
 
             // Example from above: (1000-800)/900*100 is about 22.2 percent.
-            dSensPercent = ((Double)(iCurTouchThreshold - m_iSenseCnt) / (Double)Convert.ToInt16(dAVRSenCnt)) * 100f;
+            dSensPercent = ((Double)(iCurTouchThreshold - m_iSenseCnt) / Convert.ToInt16(dAVRSenCnt)) * 100f;
 
             /* Percent Update */
             m_dPercent = Math.Abs(dRefPercent - dSensPercent);
