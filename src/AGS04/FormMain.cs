@@ -1097,7 +1097,6 @@ namespace AGS04
             if ((DGV_Reg.Rows[ridx].Cells[cidx - 1].Value != null) &&
                 ((string)DGV_Reg.Rows[ridx].Cells[cidx - 1].Value != ""))
             {
-                chkStr = chkStr.ToUpper();
                 DGV_Reg.Rows[ridx].Cells[cidx].Value = chkStr;
 
                 CDefine.ComVar.RegData.setVal(
